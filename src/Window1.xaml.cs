@@ -18,6 +18,7 @@ namespace Ticket209422_CellStyleAccordingToValue
                 new Message { Sender = "sender2@mail.example", Subject = "Mice are cool", Size = 100 },
                 new Message { Sender = "sender3@mail.example", Subject = "Dogs are cool", Size = -100 },
             };
+            grid.RowStyleSelector = new SizeStyleSelector();
         }
     }
 }
